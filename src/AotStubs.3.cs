@@ -658,8 +658,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// PhysicsRaycaster gets a truth test and an equality stub in this class, but no inequality
-        /// stub.
+        /// PhysicsRaycaster gets a truth test and an equality stub in this file; its inequality stub
+        /// opens src/AotStubs.4.cs.
         /// </summary>
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
