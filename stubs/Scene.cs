@@ -1,5 +1,5 @@
 // Plain stand-in for the engine's UnityEngine.SceneManagement.Scene, which is not on these
-// machines: empty, it only gives the namespace that src/AotStubs.3.cs names in a using.
+// machines: empty, it only gives the namespace that src/AotStubs.UIAndEventSystems.cs names in a using.
 namespace UnityEngine.SceneManagement
 {
     public struct Scene

@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
         /// <summary>
         /// PhysicsRaycaster gets a truth test and an equality stub in this file; its inequality stub
-        /// opens src/AotStubs.4.cs.
+        /// opens src/AotStubs.Timeline.cs.
         /// </summary>
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
