@@ -24,18 +24,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Using the operator directly keeps the static method itself as a rooted call site.
 			// With two nulls, Unity's operator returns false here. The result is discarded; only
 			// the reference matters.
-			var static_Inequality_obj2 = arg0 != arg1;
+			var result = arg0 != arg1;
 			// Naming this closed generic type is what makes the ahead-of-time compiler emit code
 			// for it. A generic instantiation that appears only through reflection at runtime
 			// would have no compiled body. The type arguments must match the operator's signature
 			// exactly: two Object parameters, returning bool.
-			var static_Inequality_obj2_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Calling the overload that takes explicit arguments roots that Invoke path for this
 			// closed type. The null target matches a static operator, which has no instance.
-			static_Inequality_obj2_cast2.Invoke(null, arg0, arg1);
+			invoker.Invoke(null, arg0, arg1);
 			// The argument-less overload is a separate method on the invoker. It is referenced as
 			// well so both entry points exist in the compiled build.
-			static_Inequality_obj2_cast2.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -49,16 +49,16 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast binds to UnityEngine.Object's implicit bool operator. For a null
 			// reference it yields false. Destroyed objects also convert to false, which a plain
 			// reference null check would not catch.
-			var static_Implicit_obj2 = (bool)arg0;
+			var result = (bool)arg0;
 			// This is a single-parameter invoker, because the conversion takes one Object and
 			// returns bool. It must not share the two-argument instantiation used for the
 			// comparison operators.
-			var static_Implicit_obj2_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The one-argument Invoke is rooted here, with a null target since the conversion is
 			// static.
-			static_Implicit_obj2_cast2.Invoke(null, arg0);
+			invoker.Invoke(null, arg0);
 			// This roots the argument-less overload for the one-parameter invoker type.
-			static_Implicit_obj2_cast2.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -72,12 +72,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			// With two nulls, Unity's equality operator returns true. Only the reference matters,
 			// so the value is unused.
-			var static_Equality_obj2 = arg0 == arg1;
+			var result = arg0 == arg1;
 			// This is the same closed type as the inequality stubs. Each stub still names it, so
 			// each remains self-contained if any one is removed.
-			var static_Equality_obj2_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj2_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj2_cast2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -88,10 +88,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj4 = arg0 != arg1;
-			var static_Inequality_obj4_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj4_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj4_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -106,10 +106,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			// As above, null converts to false. The cast exists only to root the conversion
 			// operator.
-			var static_Implicit_obj6 = (bool)arg0;
-			var static_Implicit_obj6_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj6_cast2.Invoke(null, arg0);
-			static_Implicit_obj6_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -118,10 +118,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			// Two null operands compare equal under Unity's operator.
-			var static_Equality_obj8 = arg0 == arg1;
-			var static_Equality_obj8_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj8_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj8_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -130,10 +130,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			// Two null operands give false for inequality.
-			var static_Inequality_obj10 = arg0 != arg1;
-			var static_Inequality_obj10_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj10_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj10_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -143,10 +143,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj12 = (bool)arg0;
-			var static_Implicit_obj12_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj12_cast2.Invoke(null, arg0);
-			static_Implicit_obj12_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -154,10 +154,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj14 = arg0 == arg1;
-			var static_Equality_obj14_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj14_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj14_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -165,10 +165,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj16 = arg0 != arg1;
-			var static_Inequality_obj16_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj16_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj16_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -178,10 +178,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj18 = (bool)arg0;
-			var static_Implicit_obj18_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj18_cast2.Invoke(null, arg0);
-			static_Implicit_obj18_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -189,10 +189,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj20 = arg0 == arg1;
-			var static_Equality_obj20_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj20_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj20_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -200,10 +200,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj22 = arg0 != arg1;
-			var static_Inequality_obj22_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj22_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj22_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -213,10 +213,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj24 = (bool)arg0;
-			var static_Implicit_obj24_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj24_cast2.Invoke(null, arg0);
-			static_Implicit_obj24_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -224,10 +224,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj26 = arg0 == arg1;
-			var static_Equality_obj26_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj26_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj26_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -235,10 +235,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj28 = arg0 != arg1;
-			var static_Inequality_obj28_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj28_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj28_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -248,10 +248,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj30 = (bool)arg0;
-			var static_Implicit_obj30_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj30_cast2.Invoke(null, arg0);
-			static_Implicit_obj30_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -259,10 +259,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj32 = arg0 == arg1;
-			var static_Equality_obj32_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj32_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj32_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -270,10 +270,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj34 = arg0 != arg1;
-			var static_Inequality_obj34_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj34_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj34_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -283,10 +283,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj36 = (bool)arg0;
-			var static_Implicit_obj36_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj36_cast2.Invoke(null, arg0);
-			static_Implicit_obj36_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -294,10 +294,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj38 = arg0 == arg1;
-			var static_Equality_obj38_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj38_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj38_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -305,10 +305,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj40 = arg0 != arg1;
-			var static_Inequality_obj40_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj40_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj40_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -318,10 +318,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj42 = (bool)arg0;
-			var static_Implicit_obj42_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj42_cast2.Invoke(null, arg0);
-			static_Implicit_obj42_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -329,10 +329,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj44 = arg0 == arg1;
-			var static_Equality_obj44_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj44_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj44_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -340,10 +340,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj46 = arg0 != arg1;
-			var static_Inequality_obj46_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj46_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj46_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -353,10 +353,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj48 = (bool)arg0;
-			var static_Implicit_obj48_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj48_cast2.Invoke(null, arg0);
-			static_Implicit_obj48_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -364,10 +364,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj50 = arg0 == arg1;
-			var static_Equality_obj50_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj50_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj50_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -375,10 +375,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj52 = arg0 != arg1;
-			var static_Inequality_obj52_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj52_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj52_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -388,10 +388,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj54 = (bool)arg0;
-			var static_Implicit_obj54_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj54_cast2.Invoke(null, arg0);
-			static_Implicit_obj54_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -399,10 +399,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj56 = arg0 == arg1;
-			var static_Equality_obj56_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj56_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj56_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -410,10 +410,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj58 = arg0 != arg1;
-			var static_Inequality_obj58_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj58_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj58_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -423,10 +423,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj60 = (bool)arg0;
-			var static_Implicit_obj60_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj60_cast2.Invoke(null, arg0);
-			static_Implicit_obj60_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -434,10 +434,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj62 = arg0 == arg1;
-			var static_Equality_obj62_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj62_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj62_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj64 = arg0 != arg1;
-			var static_Inequality_obj64_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj64_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj64_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -458,10 +458,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj66 = (bool)arg0;
-			var static_Implicit_obj66_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj66_cast2.Invoke(null, arg0);
-			static_Implicit_obj66_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -469,10 +469,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj68 = arg0 == arg1;
-			var static_Equality_obj68_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj68_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj68_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -480,10 +480,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj70 = arg0 != arg1;
-			var static_Inequality_obj70_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj70_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj70_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -493,10 +493,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj72 = (bool)arg0;
-			var static_Implicit_obj72_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj72_cast2.Invoke(null, arg0);
-			static_Implicit_obj72_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -504,10 +504,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj74 = arg0 == arg1;
-			var static_Equality_obj74_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj74_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj74_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -515,10 +515,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj76 = arg0 != arg1;
-			var static_Inequality_obj76_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj76_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj76_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -528,10 +528,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj78 = (bool)arg0;
-			var static_Implicit_obj78_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj78_cast2.Invoke(null, arg0);
-			static_Implicit_obj78_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -539,10 +539,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj80 = arg0 == arg1;
-			var static_Equality_obj80_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj80_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj80_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -550,10 +550,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj82 = arg0 != arg1;
-			var static_Inequality_obj82_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj82_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj82_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -563,10 +563,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj84 = (bool)arg0;
-			var static_Implicit_obj84_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj84_cast2.Invoke(null, arg0);
-			static_Implicit_obj84_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -574,10 +574,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj86 = arg0 == arg1;
-			var static_Equality_obj86_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj86_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj86_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,10 +585,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj88 = arg0 != arg1;
-			var static_Inequality_obj88_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj88_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj88_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -598,10 +598,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj90 = (bool)arg0;
-			var static_Implicit_obj90_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj90_cast2.Invoke(null, arg0);
-			static_Implicit_obj90_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -609,10 +609,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj92 = arg0 == arg1;
-			var static_Equality_obj92_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj92_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj92_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -620,10 +620,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj94 = arg0 != arg1;
-			var static_Inequality_obj94_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj94_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj94_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -633,10 +633,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj96 = (bool)arg0;
-			var static_Implicit_obj96_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj96_cast2.Invoke(null, arg0);
-			static_Implicit_obj96_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -644,10 +644,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj98 = arg0 == arg1;
-			var static_Equality_obj98_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj98_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj98_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -655,10 +655,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj100 = arg0 != arg1;
-			var static_Inequality_obj100_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj100_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj100_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -668,10 +668,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var static_Implicit_obj102 = (bool)arg0;
-			var static_Implicit_obj102_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj102_cast2.Invoke(null, arg0);
-			static_Implicit_obj102_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -679,10 +679,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Equality_obj104 = arg0 == arg1;
-			var static_Equality_obj104_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj104_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj104_cast2.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -690,10 +690,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var static_Inequality_obj106 = arg0 != arg1;
-			var static_Inequality_obj106_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Inequality_obj106_cast2.Invoke(null, arg0, arg1);
-			static_Inequality_obj106_cast2.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -706,10 +706,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			// A null StateGraphAsset reference converts to false, the same as every other Object
 			// here.
-			var static_Implicit_obj108 = (bool)arg0;
-			var static_Implicit_obj108_cast2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_Implicit_obj108_cast2.Invoke(null, arg0);
-			static_Implicit_obj108_cast2.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -722,12 +722,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			// Two null operands compare equal. The result is discarded, as in every other stub.
-			var static_Equality_obj110 = arg0 == arg1;
+			var result = arg0 == arg1;
 			// This names the two-argument invoker again for StateGraphAsset equality. It keeps
 			// this stub independent of the others if those are removed.
-			var static_Equality_obj110_cast2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_Equality_obj110_cast2.Invoke(null, arg0, arg1);
-			static_Equality_obj110_cast2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 	}
