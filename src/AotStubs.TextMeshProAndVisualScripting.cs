@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The result is never read; the comparison is written only so the operator stays
 			// referenced, and the warning for the unused local is turned off at the top of the
 			// file.
-			var eq = a != b;
+			var result = a != b;
 			// Constructing the invoker with these exact type arguments makes the ahead-of-time
 			// compiler emit native code for StaticFunctionInvoker<Object, Object, bool>, which a
 			// graph cannot create by reflection at runtime.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast calls the implicit bool conversion on UnityEngine.Object, which is
 			// the existence test a graph performs when it checks an object; a destroyed object
 			// converts to false.
-			var eq = (bool)a;
+			var result = (bool)a;
 			// This invoker takes one operand, where the equality stubs take two, so it is a
 			// separate generic instantiation and needs its own stub.
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The engine's == compares the native object as well as the reference, so a destroyed
 			// object equals null; graph equality on these types depends on this operator surviving
 			// the build.
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			// Inequality is a separate operator method from equality, so it is kept on its own;
 			// keeping == does not keep !=.
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -147,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -350,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelinePreferences_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelineProjectSettings_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a != b;
+			var result = a != b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			Object a = null;
-			var eq = (bool)a;
+			var result = (bool)a;
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -654,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			Object b = null;
-			var eq = a == b;
+			var result = a == b;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
